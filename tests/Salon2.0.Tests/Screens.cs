@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -81,9 +82,31 @@ namespace Salon2._0.Tests
 
         public static void Enter(Form form, string box)
         {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Find<Control>(form, box), new object[] { new KeyEventArgs(Keys.Enter) });
+            Raise(Find<Control>(form, box), "OnKeyDown", new KeyEventArgs(Keys.Enter));
+        }
+
+        /// <summary>
+        /// A click on a control that has no PerformClick, such as a check box.
+        /// </summary>
+        public static void Tick(Form form, string name)
+        {
+            Raise(Find<Control>(form, name), "OnClick", EventArgs.Empty);
+        }
+
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null)
+                .Invoke(control, new object[] { e });
             Pump();
+        }
+
+        /// <summary>
+        /// The cell texts of the rows of the screen's grid, the grid's new row left out.
+        /// </summary>
+        public static List<string[]> Rows(Form form)
+        {
+            return Find<DataGridView>(form, "dataGridViewItems").Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow)
+                .Select(row => row.Cells.Cast<DataGridViewCell>().Select(cell => Convert.ToString(cell.Value)).ToArray()).ToList();
         }
 
         /// <summary>

@@ -136,6 +136,11 @@ namespace Salon2._0
 
         }
 
+        private void buttonCallSummary_Click(object sender, EventArgs e)
+        {
+            searchSummary();
+        }
+
         private void searchSummary()
         {
             // Both dates must be chosen; nothing is sent otherwise.
@@ -531,6 +536,7 @@ namespace Salon2._0
             this.buttonCallSummary.TabIndex = 22;
             this.buttonCallSummary.Text = "Call";
             this.buttonCallSummary.UseVisualStyleBackColor = false;
+            this.buttonCallSummary.Click += new System.EventHandler(this.buttonCallSummary_Click);
             // 
             // label2
             // 

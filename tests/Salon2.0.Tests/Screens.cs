@@ -7,7 +7,6 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Eshop;
-using Salon2._0;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -46,9 +45,12 @@ namespace Salon2._0.Tests
                 Pump();
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            thread.Join();
+            // A message box that the scenario does not close would hold the thread for good.
+            bool finished = thread.Join(TimeSpan.FromSeconds(60));
             server.Stop();
+            Assert.True(finished, "The scenario did not finish; a message box may be open.");
             if (failure != null)
             {
                 failure.Throw();

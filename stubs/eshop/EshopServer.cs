@@ -287,8 +287,8 @@ namespace Eshop
             {
                 return (string)order.Attribute("customers_firstname") + " " + (string)order.Attribute("customers_lastname");
             }
-            XElement product = products.Elements("product").First(p => (string)p.Attribute("products_model") == (string)line.Attribute("products_model"));
-            return (string)(line.Attribute(name) ?? order.Attribute(name) ?? product.Attribute(name));
+            return (string)(line.Attribute(name) ?? order.Attribute(name)
+                ?? products.Elements("product").First(p => (string)p.Attribute("products_model") == (string)line.Attribute("products_model")).Attribute(name));
         }
     }
 }

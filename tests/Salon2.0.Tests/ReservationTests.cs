@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -80,6 +81,12 @@ namespace Salon2._0.Tests
                 Reservation reservation = Open(main);
                 DataGridView grid = Find<DataGridView>(reservation, "dataGridViewItems");
                 Button update = Find<Button>(reservation, "buttonUpdate");
+                // A mouse click on Update moves the focus to it, then clicks.
+                Action clickUpdate = () =>
+                {
+                    update.Focus();
+                    Click(reservation, "buttonUpdate");
+                };
                 grid.Focus();
 
                 // Under Mono the first combo edit of a grid commits at once, before the box opens.
@@ -88,20 +95,12 @@ namespace Salon2._0.Tests
                 // Line 601: No to Yes, then a click on Update commits the edit.
                 Edit(grid, 0, 9);
                 ((ComboBox)grid.EditingControl).SelectedItem = "Yes";
-                Assert.Equal("Updated ...", MessageOf(() =>
-                {
-                    update.Focus();
-                    Click(reservation, "buttonUpdate");
-                }));
+                Assert.Equal("Updated ...", MessageOf(clickUpdate));
 
                 grid.Focus();
                 Edit(grid, 2, 8);
                 grid.EditingControl.Text = "2026-12-24";
-                Assert.Equal("Updated ...", MessageOf(() =>
-                {
-                    update.Focus();
-                    Click(reservation, "buttonUpdate");
-                }));
+                Assert.Equal("Updated ...", MessageOf(clickUpdate));
 
                 // The server holds the new take.
                 Type(reservation, "textBoxInvoice", "6001");

@@ -218,11 +218,12 @@ namespace Salon2._0
 
         /// <summary>
         /// Returns the response body, or "" after any connection or read failure. Only a 404 sets
-        /// httpResponseStatus, and nothing in this form resets it, so after one 404 every later
-        /// reply on this form is ignored by both callers.
+        /// httpResponseStatus, and each request starts it again from "", so a 404 stops only the
+        /// reply it came with.
         /// </summary>
         public String httpPost(String fullURL, String postData)
         {
+            httpResponseStatus = "";
             WebRequest myRequest = WebRequest.Create(fullURL);
 
             myRequest.Method = "POST";
@@ -467,7 +468,7 @@ namespace Salon2._0
                 result = result.Replace("&", "&amp;");
 
                 //通信エラーでここに落ちるから対応 2012-01-04
-                if (httpResponseStatus.Equals("") && result.Equals(""))
+                if (httpResponseStatus.Equals("") && !result.Equals(""))
                 {
                     MessageBox.Show("Updated ...");
                 }

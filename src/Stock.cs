@@ -256,10 +256,11 @@ namespace Salon2._0
         /// <summary>
         /// Posts postData as UTF-8 and returns the response body. It returns "" on any failure. A
         /// connection failure shows a message box. A WebException carrying a 404 sets
-        /// httpResponseStatus to "NotFound", and nothing in this class sets it back to "".
+        /// httpResponseStatus to "NotFound"; each request sets it back to "" first.
         /// </summary>
         public string httpPost(string fullURL, string postData)
         {
+            httpResponseStatus = "";
             WebRequest webReq = WebRequest.Create(fullURL);
             webReq.Method = "POST";
             byte[] bytes = System.Text.Encoding.UTF8.GetBytes(postData);

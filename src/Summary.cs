@@ -172,9 +172,9 @@ namespace Salon2._0
             // Bare ampersands in the reply would make XDocument.Parse throw, so they are escaped
             // first; already escaped entities become doubly escaped.
             result = result.Replace("&", "&amp;");
-            // httpPost sets this only on a 404 and it is never reset, so after one 404 every later
-            // search on this form is skipped.
-            if (httpResponseStatus.Equals(""))
+            // httpPost sets this only on a 404, and returns "" on any failure; either skips this
+            // search and leaves the grid and total as they were.
+            if (httpResponseStatus.Equals("") && !result.Equals(""))
             {
                 // get the page information into XDocument
                 XDocument document = XDocument.Parse(result);
@@ -326,6 +326,7 @@ namespace Salon2._0
         /// </summary>
         public string httpPost(string fullURL, string postData)
         {
+            httpResponseStatus = "";
             WebRequest request = WebRequest.Create(fullURL);
             request.Method = "POST";
             byte[] byteArray = Encoding.UTF8.GetBytes(postData);
@@ -381,8 +382,8 @@ namespace Salon2._0
             catch (WebException ex)
             {
                 var resp = (HttpWebResponse)ex.Response;
-                // Other HTTP errors and network failures leave the status unchanged and return an
-                // empty string, which the caller then fails to parse.
+                // Other HTTP errors and network failures leave the status "" and return an empty
+                // string, which the caller skips.
                 if (resp != null && resp.StatusCode == HttpStatusCode.NotFound) // HTTP 404
                 {
                     httpResponseStatus = "NotFound";

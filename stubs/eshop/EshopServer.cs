@@ -111,6 +111,11 @@ namespace Eshop
             else if (path == "/eshop_admin/an_inv.php")
             {
                 reply = Invoices(request);
+                if (reply == null)
+                {
+                    context.Response.StatusCode = 404;
+                    return;
+                }
             }
             else
             {
@@ -213,7 +218,7 @@ namespace Eshop
         /// an_inv.php: searchSummary lists every order line of the whole days from poStartDate to
         /// poEndDate; searchReservationInvoice lists the lines of the orders of invoiceType that
         /// match every filled filter; updateReservationStatus sets the take of one line and answers
-        /// an empty body, or an error text for an unknown line.
+        /// that line, or null (a 404) for an unknown line.
         /// </summary>
         private string Invoices(XElement request)
         {
@@ -263,10 +268,10 @@ namespace Eshop
                     .FirstOrDefault(l => (string)l.Attribute("orders_products_id") == Value(request, "orders_products_id"));
                 if (line == null)
                 {
-                    return "No such line " + Value(request, "orders_products_id");
+                    return null;
                 }
                 line.SetAttributeValue("products_take", Value(request, "products_take"));
-                return "";
+                found.Add(OrderLine(line.Parent, line, "orders_products_id", "products_take"));
             }
             else
             {

@@ -106,6 +106,16 @@ namespace Salon2._0.Tests
                 Type(reservation, "textBoxInvoice", "6001");
                 Click(reservation, "buttonCallInvoice");
                 Assert.Equal("Yes", Rows(reservation)[0][9]);
+
+                // An edit that can't reach the server is not reported as updated.
+                Server.Stop();
+                grid.Focus();
+                Edit(grid, 1, 9);
+                Assert.Equal("Connection Error ...", MessageOf(() =>
+                {
+                    ((ComboBox)grid.EditingControl).SelectedItem = "No";
+                    clickUpdate();
+                }));
             });
         }
 

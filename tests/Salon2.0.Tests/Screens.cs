@@ -20,9 +20,12 @@ namespace Salon2._0.Tests
     /// </summary>
     public static class Screens
     {
+        // The running stand-in, for a scenario that takes the server out of reach.
+        public static EshopServer Server;
+
         public static void Run(Action<Boutique> scenario)
         {
-            EshopServer server = new EshopServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "eshop.xml"), "http://127.0.0.1:80/");
+            EshopServer server = Server = new EshopServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "eshop.xml"), "http://127.0.0.1:80/");
             server.Start();
             ExceptionDispatchInfo failure = null;
             Thread thread = new Thread(() =>
@@ -112,8 +115,8 @@ namespace Salon2._0.Tests
         }
 
         /// <summary>
-        /// Runs an action that shows a message box, closes the box and returns its text; null when
-        /// no box showed.
+        /// Runs an action that shows message boxes, closes each and returns their texts, a line each;
+        /// null when no box showed.
         /// </summary>
         public static string MessageOf(Action action)
         {
@@ -124,8 +127,7 @@ namespace Salon2._0.Tests
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                 if (box != null)
                 {
-                    timer.Stop();
-                    text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                    text = (text == null ? "" : text + "\n") + (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
                     box.Close();
                 }
             };

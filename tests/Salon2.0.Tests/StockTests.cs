@@ -49,6 +49,8 @@ namespace Salon2._0.Tests
             Run(main =>
             {
                 Stock stock = Open(main);
+                // A request that got a 404 before does not hold back this one.
+                stock.httpPost("http://127.0.0.1/eshop_admin/missing.php", "<xmlRequest />");
                 Tick(stock, "checkBoxStockView");
                 Type(stock, "textBoxQuantity", "5");
                 Type(stock, "textBoxBarcode", "4710000000011");

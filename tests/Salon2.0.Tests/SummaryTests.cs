@@ -39,6 +39,11 @@ namespace Salon2._0.Tests
                 Call(summary, new DateTime(2026, 12, 20), new DateTime(2026, 12, 21));
                 Assert.Empty(Rows(summary));
                 Assert.Equal("0", summary.labelTotalSale.Text);
+
+                // The server answers a date it can't read with an error; the search shows nothing.
+                Type(summary, "textBoxStartDate", "next week");
+                Click(summary, "buttonCallSummary");
+                Assert.Empty(Rows(summary));
             });
         }
     }

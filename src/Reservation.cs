@@ -146,10 +146,10 @@ namespace Salon2._0
                                         + "\r\n" + "<pcname>" + Environment.MachineName + "</pcname>"
                                         + "\r\n" + "<username>" + Environment.UserName + "</username>"
                                         + "\r\n" + "<invoiceType>P</invoiceType>"
-                                        + "\r\n" + "<products_barcode>" + textBoxBarcode.Text + "</products_barcode>"
-                                        + "\r\n" + "<products_model>" + textBoxSKU.Text + "</products_model>"
-                                        + "\r\n" + "<orders_id>" + textBoxInvoice.Text + "</orders_id>"
-                                        + "\r\n" + "<customer_mobile>" + textBoxPhone.Text + "</customer_mobile>"
+                                        + "\r\n" + "<products_barcode>" + System.Security.SecurityElement.Escape(textBoxBarcode.Text) + "</products_barcode>"
+                                        + "\r\n" + "<products_model>" + System.Security.SecurityElement.Escape(textBoxSKU.Text) + "</products_model>"
+                                        + "\r\n" + "<orders_id>" + System.Security.SecurityElement.Escape(textBoxInvoice.Text) + "</orders_id>"
+                                        + "\r\n" + "<customer_mobile>" + System.Security.SecurityElement.Escape(textBoxPhone.Text) + "</customer_mobile>"
                                         + "\r\n" + "</xmlRequest>";
 
             Random rnd = new Random();
@@ -288,6 +288,10 @@ namespace Salon2._0
                 if (errorRes != null && errorRes.StatusCode == HttpStatusCode.NotFound)
                 {
                     httpResponseStatus = "NotFound";
+                }
+                if (errorRes != null)
+                {
+                    errorRes.Close();
                 }
             }
             return html;

@@ -122,8 +122,7 @@ namespace Salon2._0
             }
 
             // The lookup request always sends quantity 1 and manufacturers_id 1, whatever the
-            // quantity box holds. The text box values are inserted as they are, without XML
-            // escaping.
+            // quantity box holds. The text box values are inserted XML-escaped.
             string xmldata =
                "<?xml version=" + char.ConvertFromUtf32(34) + "1.0" + char.ConvertFromUtf32(34) + " encoding=" + char.ConvertFromUtf32(34) + "utf-8" + char.ConvertFromUtf32(34) + "?>"
               + "\r\n" + "<xmlRequest>"
@@ -135,8 +134,8 @@ namespace Salon2._0
               + "\r\n" + "<pcname>" + System.Environment.MachineName + "</pcname>"
               + "\r\n" + "<username>" + System.Environment.UserName + "</username>"
               + "\r\n" + "<manufacturers_id>" + "1" + "</manufacturers_id>"
-              + "\r\n" + "<products_model>" + textBoxSKU.Text + "</products_model>"
-              + "\r\n" + "<products_barcode>" + textBoxBarcode.Text + "</products_barcode>"
+              + "\r\n" + "<products_model>" + System.Security.SecurityElement.Escape(textBoxSKU.Text) + "</products_model>"
+              + "\r\n" + "<products_barcode>" + System.Security.SecurityElement.Escape(textBoxBarcode.Text) + "</products_barcode>"
               + "\r\n" + "<quantity>" + "1" + "</quantity>"
               + "\r\n" + "</xmlRequest>";
 
@@ -165,7 +164,7 @@ namespace Salon2._0
         /// <summary>
         /// Clears the grid and picture before parsing the reply. Because of that order, an
         /// unparsable or empty reply still leaves the screen cleared, and the method returns
-        /// without showing anything.
+        /// showing NG in place of OK.
         /// </summary>
         private void updateStockList(string xml)
         {
@@ -185,6 +184,8 @@ namespace Salon2._0
             }
             catch
             {
+                labelOK.Visible = false;
+                labelNG.Visible = true;
                 return;
             }
 
@@ -308,6 +309,10 @@ namespace Salon2._0
                  if (httpResponse != null && httpResponse.StatusCode == HttpStatusCode.NotFound)
                  {
                      httpResponseStatus = "NotFound";
+                 }
+                 if (httpResponse != null)
+                 {
+                     httpResponse.Close();
                  }
              }
              return strResult;
@@ -462,8 +467,8 @@ namespace Salon2._0
                  + "\r\n" + "<productkey2>" + parentForm.productkey2 + "</productkey2>"
                  + "\r\n" + "<pcname>" + System.Environment.MachineName + "</pcname>"
                  + "\r\n" + "<username>" + System.Environment.UserName + "</username>"
-                 + "\r\n" + "<products_model>" + textBoxSKU.Text + "</products_model>"
-                 + "\r\n" + "<products_barcode>" + textBoxBarcode.Text + "</products_barcode>"
+                 + "\r\n" + "<products_model>" + System.Security.SecurityElement.Escape(textBoxSKU.Text) + "</products_model>"
+                 + "\r\n" + "<products_barcode>" + System.Security.SecurityElement.Escape(textBoxBarcode.Text) + "</products_barcode>"
                  + "\r\n" + "<quantity>" + quantityString + "</quantity>"
                  + "\r\n" + "</xmlRequest>";
 

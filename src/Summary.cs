@@ -159,8 +159,8 @@ namespace Salon2._0
                   "\r\n<productkey2>" + parentForm.productkey2 + "</productkey2>" +
                   "\r\n<pcname>" + System.Environment.MachineName + "</pcname>" +
                   "\r\n<username>" + System.Environment.UserName + "</username>" +
-                  "\r\n<poStartDate>" + textBoxStartDate.Text + "</poStartDate>" +
-                  "\r\n<poEndDate>" + textBoxEndDate.Text + "</poEndDate>" +
+                  "\r\n<poStartDate>" + System.Security.SecurityElement.Escape(textBoxStartDate.Text) + "</poStartDate>" +
+                  "\r\n<poEndDate>" + System.Security.SecurityElement.Escape(textBoxEndDate.Text) + "</poEndDate>" +
                   "\r\n</xmlRequest>";
 
             Random rng = new Random();
@@ -387,6 +387,10 @@ namespace Salon2._0
                 if (resp != null && resp.StatusCode == HttpStatusCode.NotFound) // HTTP 404
                 {
                     httpResponseStatus = "NotFound";
+                }
+                if (resp != null)
+                {
+                    resp.Close();
                 }
             }
             return responseFromServer;

@@ -111,13 +111,12 @@ namespace Eshop
             else if (path == "/eshop_admin/an_inv.php")
             {
                 reply = Invoices(request);
-                if (reply == null)
-                {
-                    context.Response.StatusCode = 404;
-                    return;
-                }
             }
             else
+            {
+                reply = null;
+            }
+            if (reply == null)
             {
                 context.Response.StatusCode = 404;
                 return;

@@ -25,8 +25,8 @@ namespace Salon2._0.Tests
 
         public static void Run(Action<Boutique> scenario)
         {
-            EshopServer server = Server = new EshopServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "eshop.xml"), "http://127.0.0.1:80/");
-            server.Start();
+            Server = new EshopServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "eshop.xml"), "http://127.0.0.1:80/");
+            Server.Start();
             ExceptionDispatchInfo failure = null;
             Thread thread = new Thread(() =>
             {
@@ -52,7 +52,7 @@ namespace Salon2._0.Tests
             thread.Start();
             // A message box that the scenario does not close would hold the thread for good.
             bool finished = thread.Join(TimeSpan.FromSeconds(60));
-            server.Stop();
+            Server.Stop();
             Assert.True(finished, "The scenario did not finish; a message box may be open.");
             if (failure != null)
             {

@@ -176,7 +176,7 @@ namespace Salon2._0
                 // Each list is read independently, so an order missing any one element shifts
                 // every later value in that list against the others; the row at index i only
                 // matches up while every order carries all thirteen elements.
-                List<String> customers_id = document.Root.Elements("orders").Elements("order").Elements("orders_id").Select(element => element.Value).ToList<string>();
+                List<String> orders_id = document.Root.Elements("orders").Elements("order").Elements("orders_id").Select(element => element.Value).ToList<string>();
                 List<String> orders_status_name = document.Root.Elements("orders").Elements("order").Elements("orders_status_name").Select(element => element.Value).ToList<string>();
                 List<String> customers_fullname = document.Root.Elements("orders").Elements("order").Elements("customers_fullname").Select(element => element.Value).ToList<string>();
                 List<String> customers_telephone = document.Root.Elements("orders").Elements("order").Elements("customers_telephone").Select(element => element.Value).ToList<string>();
@@ -200,7 +200,7 @@ namespace Salon2._0
                         // The argument order must match the column order built in
                         // Reservation_Shown: the grid keeps orders_products_id in column 10, where
                         // CellEndEdit reads it back.
-                        dataGridViewItems.Rows.Add(customers_id[i]
+                        dataGridViewItems.Rows.Add(orders_id[i]
                                                 , date_purchased[i]
                                                 , products_model[i]
                                                 , products_name[i]

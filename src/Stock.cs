@@ -168,7 +168,7 @@ namespace Salon2._0
         /// </summary>
         private void updateStockList(string xml)
         {
-            clearSomething();
+            clearStockList();
 
             textBoxProductDescription.Text = "";
             pictureBox1.Image = null;
@@ -573,7 +573,7 @@ namespace Salon2._0
         /// Resets the quantity, the history grid and the picture, but keeps the SKU, the barcode
         /// and the mode.
         /// </summary>
-        private void clearSomething()
+        private void clearStockList()
         {
             textBoxQuantity.Text = "1";
             textBoxBarcode.Focus();

@@ -194,7 +194,7 @@ namespace Salon2._0
                 List<string> orders_status_name = header.Elements("orders_status_name").Select(element => element.Value).ToList();
                 List<string> payment_method = header.Elements("payment_method").Select(element => element.Value).ToList();
                 List<string> date_purchased = header.Elements("date_purchased").Select(element => element.Value).ToList();
-                List<string> orders_barcode = header.Elements("products_barcode").Select(element => element.Value).ToList();
+                List<string> products_barcode = header.Elements("products_barcode").Select(element => element.Value).ToList();
 
                 // Always removing index 0 walks the rows from the front; the count is taken first
                 // because it shrinks as rows go, and the new row at the end is never removed.

@@ -76,9 +76,7 @@ namespace Salon2._0
             // insert; its width settings below cover only indexes 0 to 8.
             dataGridViewItems.ColumnCount = 10;
 
-            DataGridViewColumn column;
-            column = dataGridViewItems.Columns[3];
-            column.Width = 380;
+            dataGridViewItems.Columns[3].Width = 380;
 
             dataGridViewItems.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
             dataGridViewItems.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;

@@ -388,7 +388,7 @@ namespace Salon2._0
             {
                 // This parse rejects an empty, non-numeric or overflowing quantity before anything
                 // is sent, so the empty check further down is reached only with a parseable value.
-                int iQty = int.Parse(textBoxQuantity.Text);
+                int.Parse(textBoxQuantity.Text);
             }
             catch (Exception)
             {

@@ -95,8 +95,7 @@ namespace Salon2._0
             // Twelve columns, indexed by position throughout; calc and sumTotal rely on 2 price, 3
             // discount, 4 quantity, 5 total, 7 invoice status and 8 payment method.
             dataGridViewItems.ColumnCount = 12;
-            DataGridViewColumn ic = (dataGridViewItems.Columns[1]);
-            ic.Width = 280;
+            dataGridViewItems.Columns[1].Width = 280;
 
             dataGridViewItems.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
             dataGridViewItems.Columns[2].AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
@@ -128,8 +127,7 @@ namespace Salon2._0
             dataGridViewItems.Columns[10].HeaderText = "Purchased Date";
             dataGridViewItems.Columns[11].HeaderText = "Customer";
 
-            ic = (dataGridViewItems.Columns[10]);
-            ic.Width = 180;
+            dataGridViewItems.Columns[10].Width = 180;
 
             dataGridViewItems.RowHeadersDefaultCellStyle.BackColor = System.Drawing.Color.White;
             dataGridViewItems.RowHeadersDefaultCellStyle.ForeColor = System.Drawing.Color.Black;
@@ -257,7 +255,7 @@ namespace Salon2._0
                         // Invoice Status.
                         dataGridViewItems.Rows[i].Cells[7].Value.ToString();
                     }
-                    catch (Exception e)
+                    catch (Exception)
                     {
                         continue;
                     }
@@ -272,7 +270,7 @@ namespace Salon2._0
                             // out of the sum.
                             dTotalSale += Decimal.Parse(dataGridViewItems.Rows[i].Cells[5].Value.ToString());
                         }
-                        catch (Exception e)
+                        catch (Exception)
                         {
                         }
                     }
@@ -302,7 +300,7 @@ namespace Salon2._0
                     dataGridViewItems.Rows[rowIndex].Cells[5].Value = (Math.Round(Decimal.Parse(dataGridViewItems.Rows[rowIndex].Cells[5].Value.ToString()) * (int.Parse(dataGridViewItems.Rows[rowIndex].Cells[3].Value.ToString()) - 100) * -1 / 100, 1)).ToString("#,##0.0");
                 }
             }
-            catch (Exception ee)
+            catch (Exception)
             {
                
             }
